@@ -65,7 +65,7 @@ namespace SA_CADValApp
             // in effect, so Coll is "A", the name is empty and the type is a fresh SA_Type.
             if (serializeVersion >= 1)
             {
-                Coll = (String)info.GetString("Coll");
+                Coll = info.GetString("Coll");
                 objectName = (String)info.GetValue("objectName", typeof(String));
                 // SA_Type reads from the same info bag, so its keys must not clash with
                 // "serializationVersion", "Coll" or "objectName".
